@@ -1,0 +1,77 @@
+namespace Dial.Ralneren.LuminaireDataTools
+{
+    using System.Runtime.InteropServices ;
+
+    /// <summary>
+    /// Sink for the list box events. As with the combo box sink, one instance is advised per
+    /// registered handler, and only that handler's delegate field is set.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IDatabaseListBoxEvents_SinkHelper : _IDatabaseListBoxEvents
+    {
+        public _IDatabaseListBoxEvents_DblClkEventHandler  m_DblClkDelegate ;
+        public _IDatabaseListBoxEvents_KillFocusEventHandler  m_KillFocusDelegate ;
+        public _IDatabaseListBoxEvents_SelCancelEventHandler  m_SelCancelDelegate ;
+        public _IDatabaseListBoxEvents_SelChangeEventHandler  m_SelChangeDelegate ;
+        public _IDatabaseListBoxEvents_SetFocusEventHandler  m_SetFocusDelegate ;
+        public _IDatabaseListBoxEvents_KeyPressedEventHandler  m_KeyPressedDelegate ;
+        public _IDatabaseListBoxEvents_InitCompleteEventHandler  m_InitCompleteDelegate ;
+        /// <summary>
+        /// Cookie from Advise for this sink, kept so that Unadvise can detach exactly this sink.
+        /// </summary>
+        public int m_dwCookie ;
+
+        public void DblClk ( int a )
+        {
+            // The reference test on object skips events whose delegate is unset. The other events
+            // reaching this sink do nothing.
+            if ( (object) m_DblClkDelegate != null ) m_DblClkDelegate(a);
+        }
+
+        public void KillFocus ( )
+        {
+            if ( (object) m_KillFocusDelegate != null ) m_KillFocusDelegate();
+        }
+
+        public void SelCancel ( )
+        {
+            if ( (object) m_SelCancelDelegate != null ) m_SelCancelDelegate();
+        }
+
+        public void SelChange ( int a )
+        {
+            if ( (object) m_SelChangeDelegate != null ) m_SelChangeDelegate(a);
+        }
+
+        public void SetFocus ( )
+        {
+            if ( (object) m_SetFocusDelegate != null ) m_SetFocusDelegate();
+        }
+
+        public void KeyPressed ( int a )
+        {
+            if ( (object) m_KeyPressedDelegate != null ) m_KeyPressedDelegate(a);
+        }
+
+        public void InitComplete ( int a )
+        {
+            if ( (object) m_InitCompleteDelegate != null ) m_InitCompleteDelegate(a);
+        }
+
+        /// <summary>
+        /// Only code in this assembly creates sinks. A cookie of zero means the sink has not been
+        /// advised yet.
+        /// </summary>
+        internal _IDatabaseListBoxEvents_SinkHelper ( ) 
+        {
+            m_dwCookie = 0 ;
+            m_DblClkDelegate = null ;
+            m_KillFocusDelegate = null ;
+            m_SelCancelDelegate = null ;
+            m_SelChangeDelegate = null ;
+            m_SetFocusDelegate = null ;
+            m_KeyPressedDelegate = null ;
+            m_InitCompleteDelegate = null ;
+        }
+    }
+}
