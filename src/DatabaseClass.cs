@@ -65,4 +65,14 @@ namespace Dial.Ralneren.LuminaireDataTools
 
 	#endregion
 
+	#region Database CoClass Interface
+
+	// The type that creates a DatabaseClass object
+	[ComImport, Guid("2C3984EE-941E-11D2-A1DC-0060086E6D73"), CoClass(typeof(DatabaseClass))]
+	public interface Database : IDatabase
+	{
+	}
+
+	#endregion
+
 }

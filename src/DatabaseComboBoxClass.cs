@@ -102,6 +102,68 @@ namespace Dial.Ralneren.LuminaireDataTools
 		/// <param name="array">the array</param>
 		[DispId(22)]
 		public virtual extern void InitFromArray([In, MarshalAs(UnmanagedType.Struct)] object array);
+
+		/// <summary>
+		/// The event methods carry no DispId: the runtime hands them to the event provider that
+		/// _IDatabaseComboBoxEvents_Event names, not to the COM server.
+		/// </summary>
+		public virtual extern void add_DblClk(_IDatabaseComboBoxEvents_DblClkEventHandler handler);
+
+		public virtual extern void remove_DblClk(_IDatabaseComboBoxEvents_DblClkEventHandler handler);
+
+		public virtual extern void add_KillFocus(_IDatabaseComboBoxEvents_KillFocusEventHandler handler);
+
+		public virtual extern void remove_KillFocus(_IDatabaseComboBoxEvents_KillFocusEventHandler handler);
+
+		public virtual extern void add_SelChange(_IDatabaseComboBoxEvents_SelChangeEventHandler handler);
+
+		public virtual extern void remove_SelChange(_IDatabaseComboBoxEvents_SelChangeEventHandler handler);
+
+		public virtual extern void add_SetFocus(_IDatabaseComboBoxEvents_SetFocusEventHandler handler);
+
+		public virtual extern void remove_SetFocus(_IDatabaseComboBoxEvents_SetFocusEventHandler handler);
+
+		public virtual extern void add_EditChange(_IDatabaseComboBoxEvents_EditChangeEventHandler handler);
+
+		public virtual extern void remove_EditChange(_IDatabaseComboBoxEvents_EditChangeEventHandler handler);
+
+		public virtual extern void add_EditUpdate(_IDatabaseComboBoxEvents_EditUpdateEventHandler handler);
+
+		public virtual extern void remove_EditUpdate(_IDatabaseComboBoxEvents_EditUpdateEventHandler handler);
+
+		public virtual extern void add_DropDown(_IDatabaseComboBoxEvents_DropDownEventHandler handler);
+
+		public virtual extern void remove_DropDown(_IDatabaseComboBoxEvents_DropDownEventHandler handler);
+
+		public virtual extern void add_CloseUp(_IDatabaseComboBoxEvents_CloseUpEventHandler handler);
+
+		public virtual extern void remove_CloseUp(_IDatabaseComboBoxEvents_CloseUpEventHandler handler);
+
+		public virtual extern void add_SelEndOK(_IDatabaseComboBoxEvents_SelEndOKEventHandler handler);
+
+		public virtual extern void remove_SelEndOK(_IDatabaseComboBoxEvents_SelEndOKEventHandler handler);
+
+		public virtual extern void add_SelEndCancel(_IDatabaseComboBoxEvents_SelEndCancelEventHandler handler);
+
+		public virtual extern void remove_SelEndCancel(_IDatabaseComboBoxEvents_SelEndCancelEventHandler handler);
+
+		public virtual extern void add_KeyPressed(_IDatabaseComboBoxEvents_KeyPressedEventHandler handler);
+
+		public virtual extern void remove_KeyPressed(_IDatabaseComboBoxEvents_KeyPressedEventHandler handler);
+
+		public virtual extern void add_InitComplete(_IDatabaseComboBoxEvents_InitCompleteEventHandler handler);
+
+		public virtual extern void remove_InitComplete(_IDatabaseComboBoxEvents_InitCompleteEventHandler handler);
+	}
+
+	#endregion
+
+	#region DatabaseComboBox CoClass Interface
+
+	// The type that creates a DatabaseComboBoxClass object
+	[ComImport, Guid("61508704-7006-4DAB-9CDA-7CC0FC9E89E9"), CoClass(typeof(DatabaseComboBoxClass))]
+	public interface DatabaseComboBox : IDatabaseComboBox, _IDatabaseComboBoxEvents_Event
+	{
 	}
 
 	#endregion

@@ -99,6 +99,21 @@ namespace Dial.Ralneren.LuminaireDataTools
 	}
 
 	/// <summary>
+	/// The edit events as .NET callers add and remove them. The runtime hands these to the
+	/// provider that ComEventInterface names.
+	/// </summary>
+	[ComEventInterface(typeof(_IDatabaseEditEvents), typeof(_IDatabaseEditEvents_EventProvider))]
+	public interface _IDatabaseEditEvents_Event
+	{
+		event _IDatabaseEditEvents_KillFocusEventHandler KillFocus;
+		event _IDatabaseEditEvents_SetFocusEventHandler SetFocus;
+		event _IDatabaseEditEvents_EditChangeEventHandler EditChange;
+		event _IDatabaseEditEvents_EditUpdateEventHandler EditUpdate;
+		event _IDatabaseEditEvents_KeyPressedEventHandler KeyPressed;
+		event _IDatabaseEditEvents_InitCompleteEventHandler InitComplete;
+	}
+
+	/// <summary>
 	/// Works like the list box provider: one connection point, one sink and cookie per added
 	/// handler, and all accessors serialized on the same lock.
 	/// </summary>

@@ -30,6 +30,32 @@ namespace Dial.Ralneren.LuminaireDataTools
 		/// </summary>
 		[DispId(11)]
 		public virtual extern void InitFromQuery([In, MarshalAs(UnmanagedType.IDispatch)] object pQuery, [In, MarshalAs(UnmanagedType.Struct)] object varFields);
+
+		/// <summary>
+		/// The events carry no DispId: the runtime hands them to the event provider that
+		/// _IDatabaseEditEvents_Event names, not to the COM server.
+		/// </summary>
+		public virtual extern event _IDatabaseEditEvents_KillFocusEventHandler KillFocus;
+
+		public virtual extern event _IDatabaseEditEvents_SetFocusEventHandler SetFocus;
+
+		public virtual extern event _IDatabaseEditEvents_EditChangeEventHandler EditChange;
+
+		public virtual extern event _IDatabaseEditEvents_EditUpdateEventHandler EditUpdate;
+
+		public virtual extern event _IDatabaseEditEvents_KeyPressedEventHandler KeyPressed;
+
+		public virtual extern event _IDatabaseEditEvents_InitCompleteEventHandler InitComplete;
+	}
+
+	#endregion
+
+	#region DatabaseEdit CoClass Interface
+
+	// The type that creates a DatabaseEditClass object
+	[ComImport, Guid("5ED3A5E8-7FC6-4504-A3AE-CD22BC3C1948"), CoClass(typeof(DatabaseEditClass))]
+	public interface DatabaseEdit : IDatabaseEdit, _IDatabaseEditEvents_Event
+	{
 	}
 
 	#endregion

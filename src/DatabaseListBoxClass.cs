@@ -98,6 +98,34 @@ namespace Dial.Ralneren.LuminaireDataTools
 		/// <param name="array">the array</param>
 		[DispId(21)]
 		public virtual extern void InitFromArray([In, MarshalAs(UnmanagedType.Struct)] object array);
+
+		/// <summary>
+		/// The events carry no DispId: the runtime hands them to the event provider that
+		/// _IDatabaseListBoxEvents_Event names, not to the COM server.
+		/// </summary>
+		public virtual extern event _IDatabaseListBoxEvents_DblClkEventHandler DblClk;
+
+		public virtual extern event _IDatabaseListBoxEvents_KillFocusEventHandler KillFocus;
+
+		public virtual extern event _IDatabaseListBoxEvents_SelCancelEventHandler SelCancel;
+
+		public virtual extern event _IDatabaseListBoxEvents_SelChangeEventHandler SelChange;
+
+		public virtual extern event _IDatabaseListBoxEvents_SetFocusEventHandler SetFocus;
+
+		public virtual extern event _IDatabaseListBoxEvents_KeyPressedEventHandler KeyPressed;
+
+		public virtual extern event _IDatabaseListBoxEvents_InitCompleteEventHandler InitComplete;
+	}
+
+	#endregion
+
+	#region DatabaseListBox CoClass Interface
+
+	// The type that creates a DatabaseListBoxClass object
+	[ComImport, Guid("4E87A7CA-825F-4722-90F4-CF8A91455DF7"), CoClass(typeof(DatabaseListBoxClass))]
+	public interface DatabaseListBox : IDatabaseListBox, _IDatabaseListBoxEvents_Event
+	{
 	}
 
 	#endregion

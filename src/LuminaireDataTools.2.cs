@@ -174,6 +174,15 @@ namespace Dial.Ralneren.LuminaireDataTools
 		public virtual extern void AddFilterRelationObj();
 	}
 	/// <summary>
+	/// The type that creates a ULDCreatorClass object.
+	/// </summary>
+	[ComImport]
+	[Guid("C9ECA076-6B85-4D35-A28C-D38C6D795B24")]
+	[CoClass(typeof(ULDCreatorClass))]
+	public interface ULDCreator : IULDCreator4
+	{
+	}
+	/// <summary>
 	/// This viewer is also created from its class GUID, and its members forward to the native
 	/// object the same way.
 	/// </summary>
@@ -221,6 +230,15 @@ namespace Dial.Ralneren.LuminaireDataTools
 		[DispId(7)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void LoadPictureFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFilename);
+	}
+	/// <summary>
+	/// The type that creates a ULDViewClass object.
+	/// </summary>
+	[ComImport]
+	[Guid("0F8393D8-13B0-4AA2-9C4D-B4B1230027C6")]
+	[CoClass(typeof(ULDViewClass))]
+	public interface ULDView : IULDView2
+	{
 	}
 	/// <summary>
 	/// InterfaceType 2 declares a pure dispinterface, so the control raises these events through

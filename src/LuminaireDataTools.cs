@@ -285,6 +285,26 @@ namespace Dial.Ralneren.LuminaireDataTools
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(24)]
 		public virtual extern void SetTarget([MarshalAs(UnmanagedType.IDispatch)][In] object pTarget, [MarshalAs(UnmanagedType.Struct)][In] ref object varUpdateFlags, [MarshalAs(UnmanagedType.Struct)][In] ref object LampSelectionData);
+
+		/// <summary>
+		/// The events carry no DispId: the runtime hands them to the event provider that
+		/// _ILampPlugInSelectorEvents_Event names, not to the COM server.
+		/// </summary>
+		public virtual extern event _ILampPlugInSelectorEvents_LampsChangedEventHandler LampsChanged;
+
+		public virtual extern event _ILampPlugInSelectorEvents_WindowClosedEventHandler WindowClosed;
+
+		public virtual extern event _ILampPlugInSelectorEvents_LampsSelectedEventHandler LampsSelected;
+	}
+
+	/// <summary>
+	/// The type that creates a LampPlugInSelectorClass object.
+	/// </summary>
+	[ComImport]
+	[Guid("D75B0A7F-FB8A-4F7A-A077-2049D5B17A94")]
+	[CoClass(typeof(LampPlugInSelectorClass))]
+	public interface LampPlugInSelector : ILampPlugInSelector, _ILampPlugInSelectorEvents_Event
+	{
 	}
 
 	/// <summary>

@@ -113,4 +113,13 @@ namespace Dial.Ralneren.LuminaireDataTools {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void RegisterExecutablePlugIn([MarshalAs(UnmanagedType.BStr)] string bstrManuf);
     }
+
+    /// <summary>
+    /// The type that creates a PlugInRegistratorClass object.
+    /// </summary>
+    [ComImport]
+    [Guid("A70AEE62-9188-4BB8-BAEF-29689364A268")]
+    [CoClass(typeof(PlugInRegistratorClass))]
+    public interface PlugInRegistrator : IPlugInRegistrator2 {
+    }
 }

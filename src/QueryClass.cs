@@ -44,4 +44,13 @@ namespace Dial.Ralneren.LuminaireDataTools {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
         public virtual extern void Delete();
     }
+
+    /// <summary>
+    /// The type that creates a QueryClass object.
+    /// </summary>
+    [ComImport]
+    [Guid("2C3984F0-941E-11D2-A1DC-0060086E6D73")]
+    [CoClass(typeof(QueryClass))]
+    public interface Query : IQuery {
+    }
 }

@@ -32,4 +32,13 @@ namespace Dial.Ralneren.LuminaireDataTools {
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object ExecuteSearchQuery();
     }
+
+    /// <summary>
+    /// The type that creates a StdQueryClass object.
+    /// </summary>
+    [ComImport]
+    [Guid("62EF28AD-FDFB-11D2-A1F7-0060086E6D73")]
+    [CoClass(typeof(StdQueryClass))]
+    public interface StdQuery : IStdQuery {
+    }
 }

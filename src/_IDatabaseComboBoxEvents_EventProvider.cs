@@ -7,6 +7,40 @@ namespace Dial.Ralneren.LuminaireDataTools
 
 
     /// <summary>
+    /// The combo box events as .NET callers add and remove them. The runtime hands these calls to
+    /// the provider that ComEventInterface names.
+    /// </summary>
+    [ComEventInterface(typeof(_IDatabaseComboBoxEvents), typeof(_IDatabaseComboBoxEvents_EventProvider))]
+    public interface _IDatabaseComboBoxEvents_Event
+    {
+        void add_DblClk ( _IDatabaseComboBoxEvents_DblClkEventHandler  handler ) ;
+        void remove_DblClk ( _IDatabaseComboBoxEvents_DblClkEventHandler  handler ) ;
+        void add_KillFocus ( _IDatabaseComboBoxEvents_KillFocusEventHandler  handler ) ;
+        void remove_KillFocus ( _IDatabaseComboBoxEvents_KillFocusEventHandler  handler ) ;
+        void add_SelChange ( _IDatabaseComboBoxEvents_SelChangeEventHandler  handler ) ;
+        void remove_SelChange ( _IDatabaseComboBoxEvents_SelChangeEventHandler  handler ) ;
+        void add_SetFocus ( _IDatabaseComboBoxEvents_SetFocusEventHandler  handler ) ;
+        void remove_SetFocus ( _IDatabaseComboBoxEvents_SetFocusEventHandler  handler ) ;
+        void add_EditChange ( _IDatabaseComboBoxEvents_EditChangeEventHandler  handler ) ;
+        void remove_EditChange ( _IDatabaseComboBoxEvents_EditChangeEventHandler  handler ) ;
+        void add_EditUpdate ( _IDatabaseComboBoxEvents_EditUpdateEventHandler  handler ) ;
+        void remove_EditUpdate ( _IDatabaseComboBoxEvents_EditUpdateEventHandler  handler ) ;
+        void add_DropDown ( _IDatabaseComboBoxEvents_DropDownEventHandler  handler ) ;
+        void remove_DropDown ( _IDatabaseComboBoxEvents_DropDownEventHandler  handler ) ;
+        void add_CloseUp ( _IDatabaseComboBoxEvents_CloseUpEventHandler  handler ) ;
+        void remove_CloseUp ( _IDatabaseComboBoxEvents_CloseUpEventHandler  handler ) ;
+        void add_SelEndOK ( _IDatabaseComboBoxEvents_SelEndOKEventHandler  handler ) ;
+        void remove_SelEndOK ( _IDatabaseComboBoxEvents_SelEndOKEventHandler  handler ) ;
+        void add_SelEndCancel ( _IDatabaseComboBoxEvents_SelEndCancelEventHandler  handler ) ;
+        void remove_SelEndCancel ( _IDatabaseComboBoxEvents_SelEndCancelEventHandler  handler ) ;
+        void add_KeyPressed ( _IDatabaseComboBoxEvents_KeyPressedEventHandler  handler ) ;
+        void remove_KeyPressed ( _IDatabaseComboBoxEvents_KeyPressedEventHandler  handler ) ;
+        void add_InitComplete ( _IDatabaseComboBoxEvents_InitCompleteEventHandler  handler ) ;
+        void remove_InitComplete ( _IDatabaseComboBoxEvents_InitCompleteEventHandler  handler ) ;
+    }
+
+
+    /// <summary>
     /// Each registered handler gets its own sink and its own Advise call. The connection point is
     /// found on the first add, and released when the last sink is removed. m_ConnectionPoint and
     /// m_aEventSinkHelpers are set and cleared together.

@@ -6,6 +6,22 @@ using Microsoft.Win32;
 namespace Dial.Ralneren.LuminaireDataTools
 {
 	/// <summary>
+	/// The list box events as .NET callers add and remove them. The runtime hands these to the
+	/// provider that ComEventInterface names.
+	/// </summary>
+	[ComEventInterface(typeof(_IDatabaseListBoxEvents), typeof(_IDatabaseListBoxEvents_EventProvider))]
+	public interface _IDatabaseListBoxEvents_Event
+	{
+		event _IDatabaseListBoxEvents_DblClkEventHandler DblClk;
+		event _IDatabaseListBoxEvents_KillFocusEventHandler KillFocus;
+		event _IDatabaseListBoxEvents_SelCancelEventHandler SelCancel;
+		event _IDatabaseListBoxEvents_SelChangeEventHandler SelChange;
+		event _IDatabaseListBoxEvents_SetFocusEventHandler SetFocus;
+		event _IDatabaseListBoxEvents_KeyPressedEventHandler KeyPressed;
+		event _IDatabaseListBoxEvents_InitCompleteEventHandler InitComplete;
+	}
+
+	/// <summary>
 	/// One provider serves all list box events through a single connection point. Each added
 	/// handler gets its own sink object and its own Advise cookie, so a sink carries exactly one
 	/// non-null delegate. Removing one handler never affects another.

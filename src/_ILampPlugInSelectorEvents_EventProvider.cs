@@ -8,6 +8,17 @@ using System.Runtime.InteropServices.ComTypes;
 namespace Dial.Ralneren.LuminaireDataTools
 {
 	// Summary:
+	//     The lamp plug-in selector events as .NET callers add and remove them; the runtime hands
+	//     these to the provider that ComEventInterface names.
+	[ComEventInterface(typeof(_ILampPlugInSelectorEvents), typeof(_ILampPlugInSelectorEvents_EventProvider))]
+	public interface _ILampPlugInSelectorEvents_Event
+	{
+		event _ILampPlugInSelectorEvents_LampsChangedEventHandler LampsChanged;
+		event _ILampPlugInSelectorEvents_WindowClosedEventHandler WindowClosed;
+		event _ILampPlugInSelectorEvents_LampsSelectedEventHandler LampsSelected;
+	}
+
+	// Summary:
 	//     Event Provider
 	internal sealed partial class _ILampPlugInSelectorEvents_EventProvider : _ILampPlugInSelectorEvents_Event, IDisposable
 	{
