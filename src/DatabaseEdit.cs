@@ -493,10 +493,29 @@ namespace Dial.Ralneren.LuminaireDataTools
 		} //_IDatabaseEditEvents_EventProvider
 
 		/// <summary>
-		/// Only suppresses finalization; advised sinks are left as they are.
+		/// Unadvises every sink still advised and releases the connection point, then suppresses
+		/// finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_IDatabaseEditEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		} //Dispose
 	} //_IDatabaseEditEvents_EventProvider

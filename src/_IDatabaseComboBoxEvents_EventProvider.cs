@@ -3,7 +3,6 @@ namespace Dial.Ralneren.LuminaireDataTools
     using System ;
     using System.Threading ;
     using System.Runtime.InteropServices ;
-    using System.Reflection ;
 
 
     /// <summary>
@@ -820,11 +819,26 @@ namespace Dial.Ralneren.LuminaireDataTools
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) cp;
         }
 
+        /// <summary>
+        /// Unadvises every sink still advised and releases the connection point, as removing the
+        /// last handler does, then suppresses finalization.
+        /// </summary>
         public void Dispose ( ) 
         {
-            // Finalize is protected on System.Object, so it is found only with non-public instance
-            // binding.
-            typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null) ;
+            Monitor.Enter(this) ;
+
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    foreach (_IDatabaseComboBoxEvents_SinkHelper tmp in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise ( tmp.m_dwCookie ) ;
+
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint) ;
+                    this.m_ConnectionPoint = null ;
+                    this.m_aEventSinkHelpers = null ;
+                }
+            } finally {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this) ;
         }
     }

@@ -31,7 +31,7 @@ namespace Dial.Ralneren.LuminaireDataTools
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		/// <summary>
 		/// Holds the sinks in the order they were added. It is null whenever m_ConnectionPoint is
-		/// null: before the first add and after the last remove.
+		/// null: before the first add, after the last remove and after Dispose.
 		/// </summary>
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private IConnectionPoint m_ConnectionPoint;
@@ -472,11 +472,29 @@ namespace Dial.Ralneren.LuminaireDataTools
 		} //_IDatabaseListBoxEvents_EventProvider
 
 		/// <summary>
-		/// Only suppresses finalization. Sinks stay advised until their handlers are removed
-		/// through the remove accessors.
+		/// Unadvises every sink still advised and releases the connection point, as removing the
+		/// last handler does, then suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_IDatabaseListBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		} //Dispose
 	} //_IDatabaseListBoxEvents_EventProvider

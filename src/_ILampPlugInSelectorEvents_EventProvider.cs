@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Collections;
-using System.Reflection;
 using System.Runtime.InteropServices.ComTypes;
 
 namespace Dial.Ralneren.LuminaireDataTools
@@ -243,9 +242,29 @@ namespace Dial.Ralneren.LuminaireDataTools
             m_aEventSinkHelpers = new ArrayList();
         }
 
+		// Summary:
+		//     Unadvises every sink still advised and releases the connection point, then
+		//     suppresses finalization.
 		public void Dispose()
 		{
-			typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_ILampPlugInSelectorEvents_SinkHelper _SinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 

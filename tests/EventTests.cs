@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Dial.Ralneren.LuminaireDataTools;
 using Dial.Ralneren.LuminaireDataTools.Stubs;
@@ -31,6 +32,11 @@ public class EventTests
 		control.Raise<_IDatabaseListBoxEvents>(events => events.SelChange(5));
 		Assert.Equal(new[] { "second 5" }, log);
 		Assert.Equal(2, control.SinkCount);
+
+		// Disposing with handlers still added unadvises every sink, then releases the connection
+		// point, which needs COM.
+		Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)listBox).Dispose());
+		Assert.Equal(0, control.SinkCount);
 	}
 
 	[Fact]
