@@ -6,12 +6,12 @@ using System.Collections;
 namespace Dial.Ralneren.LuminaireDataTools
 {
     /// <summary>
-    /// TypeLibType 4160 marks a dual, dispatchable interface. Members bind by vtable slot as well
+    /// The interface is dual and dispatchable. Members bind by vtable slot as well
     /// as by DispId, so the declaration order of every member must match the registered type
     /// library. Reordering, inserting or removing a member shifts the slots and makes calls land on
     /// the wrong method.
     /// </summary>
-    [ComImport, Guid("61508704-7006-4DAB-9CDA-7CC0FC9E89E9"), TypeLibType(4160)]
+    [ComImport, Guid("61508704-7006-4DAB-9CDA-7CC0FC9E89E9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDatabaseComboBox
     {
         /// <summary>
@@ -61,7 +61,7 @@ namespace Dial.Ralneren.LuminaireDataTools
     /// This interface has the same vtable rules as IDatabaseComboBox. Its InitFromQuery takes no
     /// item-data field and uses DispId 11.
     /// </summary>
-    [ComImport, Guid("5ED3A5E8-7FC6-4504-A3AE-CD22BC3C1948"), TypeLibType(4160)]
+    [ComImport, Guid("5ED3A5E8-7FC6-4504-A3AE-CD22BC3C1948"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDatabaseEdit
     {
         [DispId(-512)]
@@ -78,7 +78,7 @@ namespace Dial.Ralneren.LuminaireDataTools
     /// This shares member names with IDatabaseComboBox but has its own DispId numbering from
     /// InitStorage onward.
     /// </summary>
-    [ComImport, Guid("4E87A7CA-825F-4722-90F4-CF8A91455DF7"), TypeLibType(4160)]
+    [ComImport, Guid("4E87A7CA-825F-4722-90F4-CF8A91455DF7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDatabaseListBox
     {
         [DispId(-512)]
@@ -112,12 +112,12 @@ namespace Dial.Ralneren.LuminaireDataTools
     }
 
     /// <summary>
-    /// TypeLibType 4288 adds the nonextensible flag to dual and dispatchable. A .NET interface that
+    /// FNonExtensible is added here to dual and dispatchable. A .NET interface that
     /// derives from another COM interface must redeclare the inherited members with "new", in base
     /// order, ahead of its own. Without that, the vtable slots of the derived members would be
     /// wrong.
     /// </summary>
-    [ComImport, Guid("D3162C98-DE97-11D1-B6C8-204C4F4F5020"), TypeLibType(4288)]
+    [ComImport, Guid("D3162C98-DE97-11D1-B6C8-204C4F4F5020"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IDynamicCollection : IStaticCollection
     {
         #region IEnumerable Members
@@ -170,7 +170,7 @@ namespace Dial.Ralneren.LuminaireDataTools
         #endregion
     }
 
-    [ComImport, Guid("AA590CB2-337A-4230-A3F7-D1BBB631BBD7"), TypeLibType(4288)]
+    [ComImport, Guid("AA590CB2-337A-4230-A3F7-D1BBB631BBD7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface ILampPlugInInfo
     {
         [DispId(1)]
@@ -185,7 +185,7 @@ namespace Dial.Ralneren.LuminaireDataTools
         void ShowLampPlugIn([In] long hwndParent, [In] int bLampPlugInTree);
     }
 
-    [ComImport, TypeLibType((short)4288), Guid("D75B0A7F-FB8A-4F7A-A077-2049D5B17A94")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible), Guid("D75B0A7F-FB8A-4F7A-A077-2049D5B17A94")]
     public interface ILampPlugInSelector
     {
         /// <summary>
@@ -229,7 +229,7 @@ namespace Dial.Ralneren.LuminaireDataTools
     /// A plug-in receives its IPlugInConnector through Init. It reports luminaires back through
     /// that connector rather than through return values.
     /// </summary>
-    [ComImport, Guid("F738983C-A3CE-11D2-A1DC-0060086E6D73"), TypeLibType(4160)]
+    [ComImport, Guid("F738983C-A3CE-11D2-A1DC-0060086E6D73"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ILuminairePlugIn
     {
         /// <summary>
@@ -251,7 +251,7 @@ namespace Dial.Ralneren.LuminaireDataTools
     /// The host implements this interface for luminaire plug-ins. Each Add method returns an int
     /// status from the host.
     /// </summary>
-    [ComImport, Guid("78000F8A-F63C-11D2-A1F3-0060086E6D73"), TypeLibType(4160)]
+    [ComImport, Guid("78000F8A-F63C-11D2-A1F3-0060086E6D73"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IPlugInConnector
     {
         [DispId(1)]

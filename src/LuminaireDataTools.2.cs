@@ -9,7 +9,7 @@ namespace Dial.Ralneren.LuminaireDataTools
 	/// forwarded to the native object. Changing the GUID, the ClassInterface setting or the
 	/// attribute set breaks activation or late binding.
 	/// </summary>
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("D08F69BF-683F-11D4-A25B-0060086E6D73")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
@@ -186,7 +186,7 @@ namespace Dial.Ralneren.LuminaireDataTools
 	/// This viewer is also created from its class GUID, and its members forward to the native
 	/// object the same way.
 	/// </summary>
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("03C753C6-D7E2-11D4-A28A-005056C6C7F4")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
@@ -241,12 +241,12 @@ namespace Dial.Ralneren.LuminaireDataTools
 	{
 	}
 	/// <summary>
-	/// InterfaceType 2 declares a pure dispinterface, so the control raises these events through
-	/// IDispatch.Invoke and only the DispId, not the member order, picks the handler.
+	/// InterfaceIsIDispatch declares a pure dispinterface, so the control raises these events
+	/// through IDispatch.Invoke and only the DispId, not the member order, picks the handler.
 	/// </summary>
 	[Guid("53CABA40-230A-4082-BBA0-6740750ABF67")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface _IDatabaseComboBoxEvents
 	{
@@ -351,9 +351,9 @@ namespace Dial.Ralneren.LuminaireDataTools
 	/// interfaces.
 	/// </summary>
 	[ComImport]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("FCE06C7B-DC36-4ACA-B3F0-ECA37E2ABC69")]
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _IDatabaseEditEvents
 	{
 		[DispId(1)]
@@ -403,9 +403,9 @@ namespace Dial.Ralneren.LuminaireDataTools
 	/// combo-box interface.
 	/// </summary>
 	[Guid("E71D260D-13D5-41B8-8BFD-B1308CF5F269")]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _IDatabaseListBoxEvents
 	{
 		[DispId(1)]
@@ -463,8 +463,8 @@ namespace Dial.Ralneren.LuminaireDataTools
 	/// </summary>
 	[ComImport]
 	[Guid("86D0B328-38B2-46F6-8083-CA8FA000DC74")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _ILampPlugInSelectorEvents
 	{
 		[DispId(1)]

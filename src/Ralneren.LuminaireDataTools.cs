@@ -4,11 +4,11 @@ namespace Dial.Ralneren.LuminaireDataTools {
     
     
     /// <summary>
-    /// Flags 4288 are Dual, Dispatchable and NonExtensible. The interface can be called through its
+    /// The flags are Dual, Dispatchable and NonExtensible. The interface can be called through its
     /// vtable or through IDispatch. The component adds no members at run time, so every callable
     /// member must appear here.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)]
     [System.Runtime.InteropServices.GuidAttribute("D3162C97-DE97-11d1-B6C8-204C4F4F5020")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IStaticCollection : System.Collections.IEnumerable {
@@ -63,7 +63,7 @@ namespace Dial.Ralneren.LuminaireDataTools {
     /// Reordering or inserting members makes calls land in the wrong native method.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("62EF28AD-FDFB-11d2-A1F7-0060086E6D73")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IStdQuery {
         
@@ -102,7 +102,7 @@ namespace Dial.Ralneren.LuminaireDataTools {
     /// (Add..., Save..., Send...). The Add methods take no arguments, so which object they add is
     /// decided inside the component.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("D08F69BE-683F-11d4-A25B-0060086E6D73")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IULDCreator {
@@ -224,7 +224,7 @@ namespace Dial.Ralneren.LuminaireDataTools {
     /// This GUID differs from IULDCreator's, so a component that only implements the earlier
     /// interface fails the cast to IULDCreator2.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("E9CA30FF-C37D-4a2e-9F93-83A5BC06EA56")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IULDCreator2 : IULDCreator {
@@ -348,7 +348,7 @@ namespace Dial.Ralneren.LuminaireDataTools {
     /// IULDCreator3 must repeat the members of both IULDCreator and IULDCreator2 in base-first
     /// order, or its new members shift into the wrong slots.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0B6EBFE0-B004-4f61-84DA-0E745CBB2E63")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IULDCreator3 : Dial.Ralneren.LuminaireDataTools.IULDCreator2 {
