@@ -134,7 +134,7 @@ namespace Dial.Ralneren.LuminaireDataTools
 			// ID the control does not source makes FindConnectionPoint throw.
 			Guid guid = new Guid(new byte[]{123,108,224,252,54,220,202,74,179,240,236,163,126,42,188,105});
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-			m_ConnectionPoint = (IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		} // Init
 

@@ -57,7 +57,7 @@ namespace Dial.Ralneren.LuminaireDataTools
             // the interface the sinks implement, or Advise on them cannot succeed.
             Guid g = new Guid(new byte[]{0x40,0xba,0xca,0x53,0xa,0x23,0x82,0x40,0xbb,0xa0,0x67,0x40,0x75,0xa,0xbf,0x67}) ;
             this.m_ConnectionPointContainer.FindConnectionPoint ( ref g, out tmp ) ;
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp ;
+            this.m_ConnectionPoint = tmp ;
             // The list is created here with the connection point, so it is null exactly when no
             // connection exists.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList() ;

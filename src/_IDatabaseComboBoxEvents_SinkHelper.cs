@@ -32,64 +32,63 @@ namespace Dial.Ralneren.LuminaireDataTools
 
         public void DblClk ( int a )
         {
-            // The cast to object makes this a plain reference test. Events for a handler that is
-            // not set, or not yet set, are dropped.
-            if ( (object) m_DblClkDelegate != null ) m_DblClkDelegate(a);
+            // Events for a handler that is not set, or not yet set, are dropped.
+            if ( m_DblClkDelegate != null ) m_DblClkDelegate(a);
         }
 
         public void KillFocus ( )
         {
-            if ( (object) m_KillFocusDelegate != null ) m_KillFocusDelegate();
+            if ( m_KillFocusDelegate != null ) m_KillFocusDelegate();
         }
 
         public void SelChange ( int a )
         {
-            if ( (object) m_SelChangeDelegate != null ) m_SelChangeDelegate(a);
+            if ( m_SelChangeDelegate != null ) m_SelChangeDelegate(a);
         }
 
         public void SetFocus ( )
         {
-            if ( (object) m_SetFocusDelegate != null ) m_SetFocusDelegate();
+            if ( m_SetFocusDelegate != null ) m_SetFocusDelegate();
         }
 
         public void EditChange ( )
         {
-            if ( (object) m_EditChangeDelegate != null ) m_EditChangeDelegate();
+            if ( m_EditChangeDelegate != null ) m_EditChangeDelegate();
         }
 
         public void EditUpdate ( )
         {
-            if ( (object) m_EditUpdateDelegate != null ) m_EditUpdateDelegate();
+            if ( m_EditUpdateDelegate != null ) m_EditUpdateDelegate();
         }
 
         public void DropDown ( )
         {
-            if ( (object) m_DropDownDelegate != null ) m_DropDownDelegate();
+            if ( m_DropDownDelegate != null ) m_DropDownDelegate();
         }
 
         public void CloseUp ( )
         {
-            if ( (object) m_CloseUpDelegate != null ) m_CloseUpDelegate();
+            if ( m_CloseUpDelegate != null ) m_CloseUpDelegate();
         }
 
         public void SelEndOK ( )
         {
-            if ( (object) m_SelEndOKDelegate != null ) m_SelEndOKDelegate();
+            if ( m_SelEndOKDelegate != null ) m_SelEndOKDelegate();
         }
 
         public void SelEndCancel ( )
         {
-            if ( (object) m_SelEndCancelDelegate != null ) m_SelEndCancelDelegate();
+            if ( m_SelEndCancelDelegate != null ) m_SelEndCancelDelegate();
         }
 
         public void KeyPressed ( int a )
         {
-            if ( (object) m_KeyPressedDelegate != null ) m_KeyPressedDelegate(a);
+            if ( m_KeyPressedDelegate != null ) m_KeyPressedDelegate(a);
         }
 
         public void InitComplete ( int a )
         {
-            if ( (object) m_InitCompleteDelegate != null ) m_InitCompleteDelegate(a);
+            if ( m_InitCompleteDelegate != null ) m_InitCompleteDelegate(a);
         }
 
         /// <summary>

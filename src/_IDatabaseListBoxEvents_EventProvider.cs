@@ -48,7 +48,7 @@ namespace Dial.Ralneren.LuminaireDataTools
 			// implements. An ID the control does not source makes FindConnectionPoint throw.
 			Guid guid = new Guid(new byte[]{13,38,29,231,213,19,184,65,139,253,177,48,140,245,242,105});
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-			m_ConnectionPoint = (IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		} // Init
 

@@ -23,39 +23,38 @@ namespace Dial.Ralneren.LuminaireDataTools
 
         public void DblClk ( int a )
         {
-            // The reference test on object skips events whose delegate is unset. The other events
-            // reaching this sink do nothing.
-            if ( (object) m_DblClkDelegate != null ) m_DblClkDelegate(a);
+            // An event whose delegate is unset does nothing on this sink.
+            if ( m_DblClkDelegate != null ) m_DblClkDelegate(a);
         }
 
         public void KillFocus ( )
         {
-            if ( (object) m_KillFocusDelegate != null ) m_KillFocusDelegate();
+            if ( m_KillFocusDelegate != null ) m_KillFocusDelegate();
         }
 
         public void SelCancel ( )
         {
-            if ( (object) m_SelCancelDelegate != null ) m_SelCancelDelegate();
+            if ( m_SelCancelDelegate != null ) m_SelCancelDelegate();
         }
 
         public void SelChange ( int a )
         {
-            if ( (object) m_SelChangeDelegate != null ) m_SelChangeDelegate(a);
+            if ( m_SelChangeDelegate != null ) m_SelChangeDelegate(a);
         }
 
         public void SetFocus ( )
         {
-            if ( (object) m_SetFocusDelegate != null ) m_SetFocusDelegate();
+            if ( m_SetFocusDelegate != null ) m_SetFocusDelegate();
         }
 
         public void KeyPressed ( int a )
         {
-            if ( (object) m_KeyPressedDelegate != null ) m_KeyPressedDelegate(a);
+            if ( m_KeyPressedDelegate != null ) m_KeyPressedDelegate(a);
         }
 
         public void InitComplete ( int a )
         {
-            if ( (object) m_InitCompleteDelegate != null ) m_InitCompleteDelegate(a);
+            if ( m_InitCompleteDelegate != null ) m_InitCompleteDelegate(a);
         }
 
         /// <summary>
