@@ -30,10 +30,10 @@ namespace Dial.Ralneren.LuminaireDataTools
         /// </summary>
         public int m_dwCookie ;
 
-        public void DblClk ( int a )
+        public void DblClk ( int nItem )
         {
             // Events for a handler that is not set, or not yet set, are dropped.
-            if ( m_DblClkDelegate != null ) m_DblClkDelegate(a);
+            if ( m_DblClkDelegate != null ) m_DblClkDelegate(nItem);
         }
 
         public void KillFocus ( )
@@ -41,9 +41,9 @@ namespace Dial.Ralneren.LuminaireDataTools
             if ( m_KillFocusDelegate != null ) m_KillFocusDelegate();
         }
 
-        public void SelChange ( int a )
+        public void SelChange ( int nIndex )
         {
-            if ( m_SelChangeDelegate != null ) m_SelChangeDelegate(a);
+            if ( m_SelChangeDelegate != null ) m_SelChangeDelegate(nIndex);
         }
 
         public void SetFocus ( )
@@ -81,14 +81,14 @@ namespace Dial.Ralneren.LuminaireDataTools
             if ( m_SelEndCancelDelegate != null ) m_SelEndCancelDelegate();
         }
 
-        public void KeyPressed ( int a )
+        public void KeyPressed ( int lKey )
         {
-            if ( m_KeyPressedDelegate != null ) m_KeyPressedDelegate(a);
+            if ( m_KeyPressedDelegate != null ) m_KeyPressedDelegate(lKey);
         }
 
-        public void InitComplete ( int a )
+        public void InitComplete ( int nItems )
         {
-            if ( m_InitCompleteDelegate != null ) m_InitCompleteDelegate(a);
+            if ( m_InitCompleteDelegate != null ) m_InitCompleteDelegate(nItems);
         }
 
         /// <summary>

@@ -21,10 +21,10 @@ namespace Dial.Ralneren.LuminaireDataTools
         /// </summary>
         public int m_dwCookie ;
 
-        public void DblClk ( int a )
+        public void DblClk ( int nItem )
         {
             // An event whose delegate is unset does nothing on this sink.
-            if ( m_DblClkDelegate != null ) m_DblClkDelegate(a);
+            if ( m_DblClkDelegate != null ) m_DblClkDelegate(nItem);
         }
 
         public void KillFocus ( )
@@ -37,9 +37,9 @@ namespace Dial.Ralneren.LuminaireDataTools
             if ( m_SelCancelDelegate != null ) m_SelCancelDelegate();
         }
 
-        public void SelChange ( int a )
+        public void SelChange ( int nIndex )
         {
-            if ( m_SelChangeDelegate != null ) m_SelChangeDelegate(a);
+            if ( m_SelChangeDelegate != null ) m_SelChangeDelegate(nIndex);
         }
 
         public void SetFocus ( )
@@ -47,14 +47,14 @@ namespace Dial.Ralneren.LuminaireDataTools
             if ( m_SetFocusDelegate != null ) m_SetFocusDelegate();
         }
 
-        public void KeyPressed ( int a )
+        public void KeyPressed ( int lKey )
         {
-            if ( m_KeyPressedDelegate != null ) m_KeyPressedDelegate(a);
+            if ( m_KeyPressedDelegate != null ) m_KeyPressedDelegate(lKey);
         }
 
-        public void InitComplete ( int a )
+        public void InitComplete ( int nItems )
         {
-            if ( m_InitCompleteDelegate != null ) m_InitCompleteDelegate(a);
+            if ( m_InitCompleteDelegate != null ) m_InitCompleteDelegate(nItems);
         }
 
         /// <summary>
