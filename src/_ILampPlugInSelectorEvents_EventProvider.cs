@@ -19,7 +19,7 @@ namespace Dial.Ralneren.LuminaireDataTools
 
 	// Summary:
 	//     Event Provider
-	internal sealed partial class _ILampPlugInSelectorEvents_EventProvider : _ILampPlugInSelectorEvents_Event, IDisposable
+	internal sealed class _ILampPlugInSelectorEvents_EventProvider : _ILampPlugInSelectorEvents_Event, IDisposable
 	{
 		// Summary:
 		//     Initializes the event provider.
@@ -55,7 +55,7 @@ namespace Dial.Ralneren.LuminaireDataTools
                     }
                     // Every add gets its own sink and cookie, so adding the same delegate twice
                     // advises twice and needs two removes.
-                    _ILampPlugInSelectorEvents_SinkHelper _SinkHelper = new global::Dial.Ralneren.LuminaireDataTools._ILampPlugInSelectorEvents_SinkHelper();
+                    _ILampPlugInSelectorEvents_SinkHelper _SinkHelper = new _ILampPlugInSelectorEvents_SinkHelper();
                     int cookie;
                     // If Advise throws, nothing is added to the list and the finally still
                     // releases the lock; the connection point found by Init is kept.
@@ -125,7 +125,7 @@ namespace Dial.Ralneren.LuminaireDataTools
                     {
                         Init();
                     }
-                    _ILampPlugInSelectorEvents_SinkHelper _SinkHelper = new global::Dial.Ralneren.LuminaireDataTools._ILampPlugInSelectorEvents_SinkHelper();
+                    _ILampPlugInSelectorEvents_SinkHelper _SinkHelper = new _ILampPlugInSelectorEvents_SinkHelper();
                     int cookie;
                     m_ConnectionPoint.Advise(_SinkHelper, out cookie);
                     _SinkHelper.m_dwCookie = cookie;
@@ -185,7 +185,7 @@ namespace Dial.Ralneren.LuminaireDataTools
                     {
                         Init();
                     }
-                    _ILampPlugInSelectorEvents_SinkHelper _SinkHelper = new global::Dial.Ralneren.LuminaireDataTools._ILampPlugInSelectorEvents_SinkHelper();
+                    _ILampPlugInSelectorEvents_SinkHelper _SinkHelper = new _ILampPlugInSelectorEvents_SinkHelper();
                     int cookie;
                     m_ConnectionPoint.Advise(_SinkHelper, out cookie);
                     _SinkHelper.m_dwCookie = cookie;
