@@ -158,14 +158,14 @@ namespace Dial.Ralneren.LuminaireDataTools
         #region IDynamicCollection Members
 
         [DispId(0x60030000)]
-        new void Append([In, MarshalAs(UnmanagedType.IDispatch)] object Object);
+        void Append([In, MarshalAs(UnmanagedType.IDispatch)] object Object);
         /// <summary>
         /// The index is a 16-bit short, so values above 32767 cannot be passed.
         /// </summary>
         [DispId(0x60030002)]
-        new void DeleteByIndex([In] short Index);
+        void DeleteByIndex([In] short Index);
         [DispId(0x60030003)]
-        new void DeleteByObject([In, MarshalAs(UnmanagedType.IDispatch)] object Object);
+        void DeleteByObject([In, MarshalAs(UnmanagedType.IDispatch)] object Object);
 
         #endregion
     }
