@@ -811,12 +811,12 @@ namespace Dial.Ralneren.LuminaireDataTools
         }
 
         /// <summary>
-        /// The cast throws InvalidCastException if cp is not a connection point container. No
-        /// connection is made until the first handler is added.
+        /// The cast throws InvalidCastException if pContainer is not a connection point container.
+        /// No connection is made until the first handler is added.
         /// </summary>
-        public _IDatabaseComboBoxEvents_EventProvider(object cp) 
+        public _IDatabaseComboBoxEvents_EventProvider(object pContainer) 
         {
-            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) cp;
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) pContainer;
         }
 
         /// <summary>
